@@ -25,9 +25,9 @@ namespace DalnoLio.SpeculationControl.Controls
         public static extern int DwmExtendFrameIntoClientArea(IntPtr hWnd, ref Margins pMarInset);
 
         /// <summary>
-        /// PreserveSig = false turns a failing HRESULT into an exception.
+        /// Returns the HRESULT; enabled is valid only when it is S_OK.
         /// </summary>
-        [DllImport(DwmApi, PreserveSig = false)]
+        [DllImport(DwmApi)]
         public static extern int DwmIsCompositionEnabled(out bool enabled);
     }
 }
