@@ -3,7 +3,6 @@ namespace DalnoLio.SpeculationControl.Controls
 	using System;
 	using System.Runtime.InteropServices;
 	using System.Windows;
-	using DalnoLio.SpeculationControl.Controls;
 	using System.Windows.Interop;
 
 	internal static class DesktopWindowManager

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 namespace DalnoLio.SpeculationControl.Models
 {
     // 当前 UI 所处阶段。
