@@ -33,14 +33,13 @@ namespace DalnoLio.SpeculationControl.Controls
 				        // SourceInitialized.
 				        var windowHelper = new WindowInteropHelper(window);
 
-	                    int val = DwmncrpEnabled;
-	                    int attrSize = Marshal.SizeOf(val);
-	                    if (NativeMethods.DwmSetWindowAttribute(windowHelper.Handle, DwmwaNcrenderingPolicy, ref val, attrSize) != 0)
+	                    int policy = DwmncrpEnabled;
+	                    if (NativeMethods.DwmSetWindowAttribute(windowHelper.Handle, DwmwaNcrenderingPolicy, ref policy, Marshal.SizeOf(policy)) != 0)
 				            return false;
 
 	                    // Margins of -1 extend the frame over the whole client area.
-	                    var m = new Margins { cxLeftWidth = -1, cxRightWidth = -1, cyTopHeight = -1, cyBottomHeight = -1 };
-	                    return NativeMethods.DwmExtendFrameIntoClientArea(windowHelper.Handle, ref m) == 0;
+	                    var margins = new Margins { cxLeftWidth = -1, cxRightWidth = -1, cyTopHeight = -1, cyBottomHeight = -1 };
+	                    return NativeMethods.DwmExtendFrameIntoClientArea(windowHelper.Handle, ref margins) == 0;
 	                } catch { return false; }
 	            }
 
